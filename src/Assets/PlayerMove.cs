@@ -24,6 +24,6 @@ public class PlayerMove : MonoBehaviour
         {
             transform.position = new Vector3(-edge + 0.01f, transform.position.y, transform.position.z);
         }
-        transform.RotateAround(cylinder.transform.position, Vector3. right, Speed);
+        transform.RotateAround(cylinder.transform.position, Vector3.right, Speed);
     }
 }
